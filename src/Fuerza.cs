@@ -1,6 +1,9 @@
 using UnityEngine;
 
 public partial class Fuerza : MonoBehaviour {
+	GameObject dedo;
+	AudioSource madera;
+	float time;
 	
 	// Use this for initialization
 	void Start () {
