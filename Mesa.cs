@@ -1,11 +1,13 @@
-// The start: does the engine's part, calling the die for each typed line; "mesa" lands it.
+// The start: does the engine's part, calling the die for each typed line.
 public partial class Fuerza {
-	static void Main() {
+	static void Main () {
 		var dado = new Fuerza();
 		dado.Start();
-		for (string l; (l = System.Console.ReadLine()) != null;) {
-			UnityEngine.Input.line = l;
-			if (l == "mesa") {
+		for(string linea; (linea = System.Console.ReadLine()) != null;)
+		{
+			UnityEngine.Input.line = linea;
+			if(linea == "mesa")
+			{
 				dado.OnCollisionEnter(new UnityEngine.Collision());
 				dado.rigidbody.sleeping = true;
 			}
