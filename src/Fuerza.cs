@@ -24,8 +24,7 @@ public partial class Fuerza : MonoBehaviour {
 		{
 			time=0;
 			dedo.SetActive(false);
-			float random= Random.value;;
-			if(random<0.5f)
+			if(Random.value<0.5f)
 			{
 				// Half the throws flip the die first so the starting face varies.
 				transform.Rotate(180f,180f,0);
